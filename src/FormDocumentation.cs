@@ -1192,9 +1192,12 @@ namespace DiversityWorkbench.Forms
                 foreach (string table in this.checkedListBoxDocumentationObjects.CheckedItems)
                 {
                     WriteStartElement(writer, "Object", "Name", table, "Type", this._ObjectTypes[table]);
-                    string description = this.Description(table);
-                    if (this.checkBoxXML_IncludeDescription.Checked && description.Length > 0)
-                        writer.WriteElementString("Description", description);
+                    if (this.checkBoxXML_IncludeDescription.Checked)
+                    {
+                        string description = this.Description(table);
+                        if (description.Length > 0)
+                            writer.WriteElementString("Description", description);
+                    }
                     foreach (DataRow R in this.Columns(table, starting, ending))
                     {
                         WriteStartElement(writer, "Column", "Name", R["column_name"].ToString(), "DataType", R["data_type"].ToString());
