@@ -431,7 +431,7 @@ namespace DiversityWorkbench.Forms
             // buttonCreateDocuContent
             // 
             this.buttonCreateDocuContent.Click += new System.EventHandler(this.buttonCreateDocuContent_Click);
-            this.InitializeComponentPart5();
+            this.InitializeTabPages();
         }
 
         #endregion
